@@ -1,0 +1,6 @@
+namespace ST.Times.Domain
+{
+    public interface ITimeMagnificationGetter
+    {
+    }
+}
